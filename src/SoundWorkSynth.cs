@@ -17,7 +17,7 @@ public class SoundWorkSynth : MonoBehaviour
 		Custom,					// Custom action
 	}
 
-	bool mIsOver = false;
+	bool mIsPressed = false;
 	
 	/// <summary>
 	/// Volume and pitch can be adjusted.
@@ -34,11 +34,11 @@ public class SoundWorkSynth : MonoBehaviour
 	{
 		if (trigger == Trigger.OnPress)
 		{
-			if (mIsOver == isPressed) return;
-			mIsOver = isPressed;
+			if (mIsPressed == isPressed) return;
+			mIsPressed = isPressed;
 			
 			gameObject.GetComponent<UIButton>().tweenTarget.GetComponent<UISprite>().spriteName = "button_2_on";
-			if (mIsOver != isPressed) gameObject.GetComponent<UIButton>().tweenTarget.GetComponent<UISprite>().spriteName = "button_2_off";
+			if (mIsPressed != isPressed) gameObject.GetComponent<UIButton>().tweenTarget.GetComponent<UISprite>().spriteName = "button_2_off";
 		}
 
 		if (enabled && (isPressed && trigger == Trigger.OnPress && gameObject.GetComponent<UIButton>().tweenTarget.GetComponent<UISprite>().spriteName == "button_2_on" || !isPressed && trigger == Trigger.OnRelease)) 
